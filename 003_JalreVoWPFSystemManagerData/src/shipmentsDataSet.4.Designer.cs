@@ -14,44 +14,44 @@ namespace JalreVo.WPF.SystemManager.Data {
             public event ShipmentsRowChangeEventHandler ShipmentsRowChanging {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.cf += value;
+                    this.shipmentsRowChangingHandler += value;
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.cf -= value;
+                    this.shipmentsRowChangingHandler -= value;
                 }
             }
             
             public event ShipmentsRowChangeEventHandler ShipmentsRowChanged {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.cg += value;
+                    this.shipmentsRowChangedHandler += value;
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.cg -= value;
+                    this.shipmentsRowChangedHandler -= value;
                 }
             }
             
             public event ShipmentsRowChangeEventHandler ShipmentsRowDeleting {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.ch += value;
+                    this.shipmentsRowDeletingHandler += value;
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.ch -= value;
+                    this.shipmentsRowDeletingHandler -= value;
                 }
             }
             
             public event ShipmentsRowChangeEventHandler ShipmentsRowDeleted {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.ci += value;
+                    this.shipmentsRowDeletedHandler += value;
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.ci -= value;
+                    this.shipmentsRowDeletedHandler -= value;
                 }
             }
             

@@ -981,6 +981,39 @@ namespace JalreVo.WPF.SystemManager.Data {
                 this.MinimumCapacity = table.MinimumCapacity;
             }
         }
+        
+        /// <summary>
+        ///Row event argument class
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public class ShipmentsRowChangeEvent : global::System.EventArgs {
+            
+            private ShipmentsRow eventRow;
+
+            private global::System.Data.DataRowAction eventAction;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public ShipmentsRowChangeEvent(ShipmentsRow row, global::System.Data.DataRowAction action) {
+                this.eventRow = row;
+                this.eventAction = action;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public ShipmentsRow Row {
+                get {
+                    return this.eventRow;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataRowAction Action {
+                get {
+                    return this.eventAction;
+                }
+            }
+        }
+        
+        public delegate void ShipmentsRowChangeEventHandler(object sender, ShipmentsRowChangeEvent e);
     }
 }
 

@@ -7,8 +7,36 @@ namespace JalreVo.WPF.SystemManager.Data
         /// <summary>
         ///Represents strongly named DataRow class.
         ///</summary>
+        public partial class ShipmentsDataTable
+        {
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public ShipmentsRow NewShipmentsRow()
+            {
+                return ((ShipmentsRow)(this.NewRow()));
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder)
+            {
+                return new ShipmentsRow(builder);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType()
+            {
+                return typeof(ShipmentsRow);
+            }
+        }
+
         public partial class ShipmentsRow : global::System.Data.DataRow
         {
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal ShipmentsRow(global::System.Data.DataRowBuilder rb) :
+                    base(rb)
+            {
+                this.tableShipments = ((ShipmentsDataTable)(this.Table));
+            }
+
             /// <summary>
             /// With Just My Code on, DebuggerNonUserCode makes the debugger step over this
             /// accessor. A StrongTypingException then appears at the caller's line rather than

@@ -1,4 +1,4 @@
-namespace JalreVo.WPF.SystemManager.Data.Util {
+namespace JalreVo.WPF.SystemManager.PosSetup.Util {
     
     
     [global::System.Configuration.SettingsProviderAttribute(typeof(EclipseSettingsProvider))]
@@ -15,23 +15,23 @@ namespace JalreVo.WPF.SystemManager.Data.Util {
 
         [global::System.Configuration.ApplicationScopedSettingAttribute()]
         [global::System.Configuration.DefaultSettingValueAttribute("0")]
-        public int Organization {
+        public string Organization {
             get {
-                return ((int)(this["organization"]));
+                return ((string)(this["Organization"]));
             }
             set {
-                this["organization"] = value;
+                this["Organization"] = value;
             }
         }
         
         [global::System.Configuration.DefaultSettingValueAttribute("0")]
         [global::System.Configuration.ApplicationScopedSettingAttribute()]
-        public int Store {
+        public string Store {
             get {
-                return ((int)(this["store"]));
+                return ((string)(this["Store"]));
             }
             set {
-                this["store"] = value;
+                this["Store"] = value;
             }
         }
         
@@ -76,6 +76,83 @@ namespace JalreVo.WPF.SystemManager.Data.Util {
             }
             set {
                 this["possiteConnectionString"] = value;
+            }
+        }
+        
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        public string AccpacSystemDatabase {
+            get {
+                return ((string)(this["AccpacSystemDatabase"]));
+            }
+            set {
+                this["AccpacSystemDatabase"] = value;
+            }
+        }
+        
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        public string AccpacCompanyDatabase {
+            get {
+                return ((string)(this["AccpacCompanyDatabase"]));
+            }
+            set {
+                this["AccpacCompanyDatabase"] = value;
+            }
+        }
+        
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        public string BatchSpoolingDirectory {
+            get {
+                return ((string)(this["BatchSpoolingDirectory"]));
+            }
+            set {
+                this["BatchSpoolingDirectory"] = value;
+            }
+        }
+        
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("0")]
+        public uint BatchSpoolingSize {
+            get {
+                return ((uint)(this["BatchSpoolingSize"]));
+            }
+            set {
+                this["BatchSpoolingSize"] = value;
+            }
+        }
+        
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("0")]
+        public int SyncDirectionMasterData {
+            get {
+                return ((int)(this["SyncDirectionMasterData"]));
+            }
+            set {
+                this["SyncDirectionMasterData"] = value;
+            }
+        }
+        
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("0")]
+        public int SyncDirectionTransactionData {
+            get {
+                return ((int)(this["SyncDirectionTransactionData"]));
+            }
+            set {
+                this["SyncDirectionTransactionData"] = value;
+            }
+        }
+        
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("0")]
+        public int SyncDirectionConfigurationData {
+            get {
+                return ((int)(this["SyncDirectionConfigurationData"]));
+            }
+            set {
+                this["SyncDirectionConfigurationData"] = value;
             }
         }
     }

@@ -11,7 +11,7 @@ namespace JalreVo.WPF.SystemManager.Data.shipmentsDataSetTableAdapters {
     [global::System.ComponentModel.DesignerAttribute("Microsoft.VSDesigner.DataSource.Design.TableAdapterDesigner, Microsoft.VSDesigner" +
         ", Version=8.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
     [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.TableAdapter")]
-public partial class ShipmentsTableAdapter : global::System.ComponentModel.Component {
+public partial class ShipmentsTableAdapter : PosTableAdapter<shipmentsDataSet.ShipmentsDataTable> {
 	/// <summary>
 	///Deletes rows in the database.
 	///</summary>
