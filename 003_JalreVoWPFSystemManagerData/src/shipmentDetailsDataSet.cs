@@ -788,6 +788,186 @@ namespace JalreVo.WPF.SystemManager.Data {
                     base(rb) {
                 this.tableShipment_Details = ((Shipment_DetailsDataTable)(this.Table));
             }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string CATEGORY {
+                get {
+                    try {
+                        return ((string)(this[this.tableShipment_Details.CATEGORYColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'CATEGORY\' in table \'Shipment_Details\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableShipment_Details.CATEGORYColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string DESC {
+                get {
+                    try {
+                        return ((string)(this[this.tableShipment_Details.DESCColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'DESC\' in table \'Shipment_Details\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableShipment_Details.DESCColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string ITEM {
+                get {
+                    try {
+                        return ((string)(this[this.tableShipment_Details.ITEMColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'ITEM\' in table \'Shipment_Details\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableShipment_Details.ITEMColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int LINENUM {
+                get {
+                    try {
+                        return ((int)(this[this.tableShipment_Details.LINENUMColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'LINENUM\' in table \'Shipment_Details\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableShipment_Details.LINENUMColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int LINETYPE {
+                get {
+                    try {
+                        return ((int)(this[this.tableShipment_Details.LINETYPEColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'LINETYPE\' in table \'Shipment_Details\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableShipment_Details.LINETYPEColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string LOCATION {
+                get {
+                    try {
+                        return ((string)(this[this.tableShipment_Details.LOCATIONColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'LOCATION\' in table \'Shipment_Details\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableShipment_Details.LOCATIONColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string PRICELIST {
+                get {
+                    try {
+                        return ((string)(this[this.tableShipment_Details.PRICELISTColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'PRICELIST\' in table \'Shipment_Details\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableShipment_Details.PRICELISTColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public double QTYSHIPPED {
+                get {
+                    try {
+                        return ((double)(this[this.tableShipment_Details.QTYSHIPPEDColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'QTYSHIPPED\' in table \'Shipment_Details\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableShipment_Details.QTYSHIPPEDColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public double SHIUNIQ {
+                get {
+                    try {
+                        return ((double)(this[this.tableShipment_Details.SHIUNIQColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'SHIUNIQ\' in table \'Shipment_Details\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableShipment_Details.SHIUNIQColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string SHIUNIT {
+                get {
+                    try {
+                        return ((string)(this[this.tableShipment_Details.SHIUNITColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'SHIUNIT\' in table \'Shipment_Details\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableShipment_Details.SHIUNITColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool STOCKITEM {
+                get {
+                    try {
+                        return ((bool)(this[this.tableShipment_Details.STOCKITEMColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'STOCKITEM\' in table \'Shipment_Details\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableShipment_Details.STOCKITEMColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public double UNITPRICE {
+                get {
+                    try {
+                        return ((double)(this[this.tableShipment_Details.UNITPRICEColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'UNITPRICE\' in table \'Shipment_Details\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableShipment_Details.UNITPRICEColumn] = value;
+                }
+            }
         }
     }
 }

@@ -37,6 +37,339 @@ namespace JalreVo.WPF.SystemManager.Data
                 this.tableShipments = ((ShipmentsDataTable)(this.Table));
             }
 
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string BILADDR1
+            {
+                get
+                {
+                    try
+                    {
+                        return ((string)(this[this.tableShipments.BILADDR1Column]));
+                    }
+                    catch (global::System.InvalidCastException e)
+                    {
+                        throw new global::System.Data.StrongTypingException("The value for column \'BILADDR1\' in table \'Shipments\' is DBNull.", e);
+                    }
+                }
+                set
+                {
+                    this[this.tableShipments.BILADDR1Column] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string BILADDR2
+            {
+                get
+                {
+                    try
+                    {
+                        return ((string)(this[this.tableShipments.BILADDR2Column]));
+                    }
+                    catch (global::System.InvalidCastException e)
+                    {
+                        throw new global::System.Data.StrongTypingException("The value for column \'BILADDR2\' in table \'Shipments\' is DBNull.", e);
+                    }
+                }
+                set
+                {
+                    this[this.tableShipments.BILADDR2Column] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string BILCITY
+            {
+                get
+                {
+                    try
+                    {
+                        return ((string)(this[this.tableShipments.BILCITYColumn]));
+                    }
+                    catch (global::System.InvalidCastException e)
+                    {
+                        throw new global::System.Data.StrongTypingException("The value for column \'BILCITY\' in table \'Shipments\' is DBNull.", e);
+                    }
+                }
+                set
+                {
+                    this[this.tableShipments.BILCITYColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string BILCOUNTRY
+            {
+                get
+                {
+                    try
+                    {
+                        return ((string)(this[this.tableShipments.BILCOUNTRYColumn]));
+                    }
+                    catch (global::System.InvalidCastException e)
+                    {
+                        throw new global::System.Data.StrongTypingException("The value for column \'BILCOUNTRY\' in table \'Shipments\' is DBNull.", e);
+                    }
+                }
+                set
+                {
+                    this[this.tableShipments.BILCOUNTRYColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string BILNAME
+            {
+                get
+                {
+                    try
+                    {
+                        return ((string)(this[this.tableShipments.BILNAMEColumn]));
+                    }
+                    catch (global::System.InvalidCastException e)
+                    {
+                        throw new global::System.Data.StrongTypingException("The value for column \'BILNAME\' in table \'Shipments\' is DBNull.", e);
+                    }
+                }
+                set
+                {
+                    this[this.tableShipments.BILNAMEColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string BILSTATE
+            {
+                get
+                {
+                    try
+                    {
+                        return ((string)(this[this.tableShipments.BILSTATEColumn]));
+                    }
+                    catch (global::System.InvalidCastException e)
+                    {
+                        throw new global::System.Data.StrongTypingException("The value for column \'BILSTATE\' in table \'Shipments\' is DBNull.", e);
+                    }
+                }
+                set
+                {
+                    this[this.tableShipments.BILSTATEColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string BILZIP
+            {
+                get
+                {
+                    try
+                    {
+                        return ((string)(this[this.tableShipments.BILZIPColumn]));
+                    }
+                    catch (global::System.InvalidCastException e)
+                    {
+                        throw new global::System.Data.StrongTypingException("The value for column \'BILZIP\' in table \'Shipments\' is DBNull.", e);
+                    }
+                }
+                set
+                {
+                    this[this.tableShipments.BILZIPColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string CUSTOMER
+            {
+                get
+                {
+                    try
+                    {
+                        return ((string)(this[this.tableShipments.CUSTOMERColumn]));
+                    }
+                    catch (global::System.InvalidCastException e)
+                    {
+                        throw new global::System.Data.StrongTypingException("The value for column \'CUSTOMER\' in table \'Shipments\' is DBNull.", e);
+                    }
+                }
+                set
+                {
+                    this[this.tableShipments.CUSTOMERColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.DateTime EXPDATE
+            {
+                get
+                {
+                    try
+                    {
+                        return ((global::System.DateTime)(this[this.tableShipments.EXPDATEColumn]));
+                    }
+                    catch (global::System.InvalidCastException e)
+                    {
+                        throw new global::System.Data.StrongTypingException("The value for column \'EXPDATE\' in table \'Shipments\' is DBNull.", e);
+                    }
+                }
+                set
+                {
+                    this[this.tableShipments.EXPDATEColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string PRICELIST
+            {
+                get
+                {
+                    try
+                    {
+                        return ((string)(this[this.tableShipments.PRICELISTColumn]));
+                    }
+                    catch (global::System.InvalidCastException e)
+                    {
+                        throw new global::System.Data.StrongTypingException("The value for column \'PRICELIST\' in table \'Shipments\' is DBNull.", e);
+                    }
+                }
+                set
+                {
+                    this[this.tableShipments.PRICELISTColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string REFERENCE
+            {
+                get
+                {
+                    try
+                    {
+                        return ((string)(this[this.tableShipments.REFERENCEColumn]));
+                    }
+                    catch (global::System.InvalidCastException e)
+                    {
+                        throw new global::System.Data.StrongTypingException("The value for column \'REFERENCE\' in table \'Shipments\' is DBNull.", e);
+                    }
+                }
+                set
+                {
+                    this[this.tableShipments.REFERENCEColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.DateTime SHIDATE
+            {
+                get
+                {
+                    try
+                    {
+                        return ((global::System.DateTime)(this[this.tableShipments.SHIDATEColumn]));
+                    }
+                    catch (global::System.InvalidCastException e)
+                    {
+                        throw new global::System.Data.StrongTypingException("The value for column \'SHIDATE\' in table \'Shipments\' is DBNull.", e);
+                    }
+                }
+                set
+                {
+                    this[this.tableShipments.SHIDATEColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int SHIFISCPER
+            {
+                get
+                {
+                    try
+                    {
+                        return ((int)(this[this.tableShipments.SHIFISCPERColumn]));
+                    }
+                    catch (global::System.InvalidCastException e)
+                    {
+                        throw new global::System.Data.StrongTypingException("The value for column \'SHIFISCPER\' in table \'Shipments\' is DBNull.", e);
+                    }
+                }
+                set
+                {
+                    this[this.tableShipments.SHIFISCPERColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string SHIFISCYR
+            {
+                get
+                {
+                    try
+                    {
+                        return ((string)(this[this.tableShipments.SHIFISCYRColumn]));
+                    }
+                    catch (global::System.InvalidCastException e)
+                    {
+                        throw new global::System.Data.StrongTypingException("The value for column \'SHIFISCYR\' in table \'Shipments\' is DBNull.", e);
+                    }
+                }
+                set
+                {
+                    this[this.tableShipments.SHIFISCYRColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string SHINUMBER
+            {
+                get
+                {
+                    try
+                    {
+                        return ((string)(this[this.tableShipments.SHINUMBERColumn]));
+                    }
+                    catch (global::System.InvalidCastException e)
+                    {
+                        throw new global::System.Data.StrongTypingException("The value for column \'SHINUMBER\' in table \'Shipments\' is DBNull.", e);
+                    }
+                }
+                set
+                {
+                    this[this.tableShipments.SHINUMBERColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public double SHIUNIQ
+            {
+                get
+                {
+                    return ((double)(this[this.tableShipments.SHIUNIQColumn]));
+                }
+                set
+                {
+                    this[this.tableShipments.SHIUNIQColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string TERMS
+            {
+                get
+                {
+                    try
+                    {
+                        return ((string)(this[this.tableShipments.TERMSColumn]));
+                    }
+                    catch (global::System.InvalidCastException e)
+                    {
+                        throw new global::System.Data.StrongTypingException("The value for column \'TERMS\' in table \'Shipments\' is DBNull.", e);
+                    }
+                }
+                set
+                {
+                    this[this.tableShipments.TERMSColumn] = value;
+                }
+            }
+
             /// <summary>
             /// With Just My Code on, DebuggerNonUserCode makes the debugger step over this
             /// accessor. A StrongTypingException then appears at the caller's line rather than

@@ -1,5 +1,6 @@
 using System;
 using System.Windows;
+using JalreVo.AccpacDataSync;
 using JalreVo.WPF.SystemManager.Infrastructure.Services;
 using Microsoft.Practices.Composite.Presentation.Regions;
 using Microsoft.Practices.Composite.Regions;
@@ -40,6 +41,7 @@ namespace SystemManagerShell
             IUnityContainer container = new UnityContainer();
             container.RegisterInstance<IRegionManager>(new RegionManager());
             container.RegisterInstance<IAuthenticationService>(new SignInService());
+            container.Resolve<AccpacDataSyncModule>().Initialize();
             shell.Show();
             application.Run(shell);
         }

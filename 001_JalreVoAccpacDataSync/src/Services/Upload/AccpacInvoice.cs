@@ -3,12 +3,16 @@ using System.Linq;
 using System.Windows.Controls;
 using System.Windows;
 using JalreVo.AccpacDataSync;
-using JalreVo.AccpacDataSync.Data;
 using System.Windows.Data;
 using JalreVo.WPF.SystemManager.Data;
 using JalreVo.WPF.SystemManager.PosSetup;
 using System.Data.SqlClient;
 using JalreVo.WPF.SystemManager.PosSetup.Util;
+using shipmentsDataSetTableAdapters = JalreVo.WPF.SystemManager.Data.shipmentsDataSetTableAdapters;
+using shipmentDetailsDataSetTableAdapters = JalreVo.WPF.SystemManager.Data.shipmentDetailsDataSetTableAdapters;
+using loadTransForAccpacImportDataSetTableAdapters = JalreVo.WPF.SystemManager.Data.loadTransForAccpacImportDataSetTableAdapters;
+using loadTransTaxByTransNoDataSetTableAdapters = JalreVo.WPF.SystemManager.Data.loadTransTaxByTransNoDataSetTableAdapters;
+using organizationDataSetTableAdapters = JalreVo.WPF.SystemManager.Data.organizationDataSetTableAdapters;
 
 namespace JalreVo.AccpacDataSync.Services.Upload
 {

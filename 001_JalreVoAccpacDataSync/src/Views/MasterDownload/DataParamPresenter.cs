@@ -1,10 +1,8 @@
 using System;
 using System.Linq;
-using Microsoft.Practices.Composite.Events;
 using Microsoft.Practices.Composite.Presentation.Commands;
 using Microsoft.Practices.Unity;
 using Microsoft.Practices.Composite.Regions;
-using JalreVo.WPF.SystemManager.Infrastructure.Constants;
 using JalreVo.WPF.SystemManager.Infrastructure.Services;
 using JalreVo.WPF.SystemManager.Data;
 using storeDataSetTableAdapters = JalreVo.WPF.SystemManager.Data.storeDataSetTableAdapters;

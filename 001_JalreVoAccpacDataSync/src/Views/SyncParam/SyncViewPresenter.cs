@@ -1,7 +1,6 @@
 namespace JalreVo.AccpacDataSync.Views.SyncParam
 {
     using JalreVo.AccpacDataSync.Services;
-    using JalreVo.WPF.SystemManager.Infrastructure.Commands;
     using JalreVo.WPF.SystemManager.Infrastructure.Services;
     using Microsoft.Practices.Composite.Presentation.Commands;
     using Microsoft.Practices.Composite.Regions;

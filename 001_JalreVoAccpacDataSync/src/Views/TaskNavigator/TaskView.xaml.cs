@@ -58,6 +58,7 @@ namespace JalreVo.AccpacDataSync.Views.TaskNavigator
         }
         public void SetDataContextDataMappingDataSource(ICommand command)
         {
+            btnDataMapping.DataContext = command;
         }
 
         public void SetDataContextAccpacDataSource(ICommand command)

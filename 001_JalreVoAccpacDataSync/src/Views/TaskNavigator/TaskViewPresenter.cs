@@ -4,11 +4,11 @@ using System;
 using Microsoft.Practices.Composite.Presentation.Commands;
 using Microsoft.Practices.Unity;
 using Microsoft.Practices.Composite.Regions;
-using JalreVo.WPF.SystemManager.Infrastructure.Constants;
 using JalreVo.WPF.SystemManager.Infrastructure.Services;
 using JalreVo.AccpacDataSync.Views.AccpacData;
 using JalreVo.AccpacDataSync.Views.MasterDownload;
 using JalreVo.AccpacDataSync.Views.InvoiceUpload;
+using JalreVo.AccpacDataSync.Views.SyncParam;
 using Constants = JalreVo.WPF.SystemManager.Infrastructure.Constants;
 
 
@@ -23,11 +23,12 @@ namespace JalreVo.AccpacDataSync.Views.TaskNavigator
         public DelegateCommand<Object> ShowImportCommand;
         public DelegateCommand<Object> ShowAccpacDataSourceCommand;
         public DelegateCommand<Object> ShowUploadCommand;
+        public DelegateCommand<Object> ShowDataMappingCommand;
         private ITaskView _view;
         private IUnityContainer _container;
         private IRegionManager _regionManager;
         /// <summary>
-        /// Setting the view binds the three navigation buttons, so the commands must already exist.
+        /// Setting the view binds the four navigation buttons, so the commands must already exist.
         /// The constructor creates them.
         /// </summary>
         public ITaskView View
@@ -39,6 +40,7 @@ namespace JalreVo.AccpacDataSync.Views.TaskNavigator
                 View.SetDataContextImportData(this.ShowImportCommand);
                 View.SetDataContextAccpacDataSource(this.ShowAccpacDataSourceCommand);
                 View.SetDataContextUploadDataSource(this.ShowUploadCommand);
+                View.SetDataContextDataMappingDataSource(this.ShowDataMappingCommand);
             }
         }
 
@@ -49,6 +51,7 @@ namespace JalreVo.AccpacDataSync.Views.TaskNavigator
             this.ShowImportCommand = new DelegateCommand<Object>(this.OnShowImportCommandExecute, this.OnShowImportCommandCanExecute);
             this.ShowAccpacDataSourceCommand = new DelegateCommand<Object>(this.OnShowAccpacDataSourceCommandExecute, this.OnShowAccpacDataSourceCommandCanExecute);
             this.ShowUploadCommand = new DelegateCommand<Object>(this.OnShowUploadCommandExecute, this.OnShowUploadCommandCanExecute);
+            this.ShowDataMappingCommand = new DelegateCommand<Object>(this.OnShowDataMappingCommandExecute, this.OnShowDataMappingCommandCanExecute);
         }
 
 
@@ -132,6 +135,28 @@ namespace JalreVo.AccpacDataSync.Views.TaskNavigator
         }
 
         public bool OnShowUploadCommandCanExecute(Object obj)
+        {
+            return true;
+        }
+
+        public void OnShowDataMappingCommandExecute(Object obj)
+        {
+            IAuthenticationService service = _container.Resolve<IAuthenticationService>();
+            if (service.Authenticate())
+            {
+                IRegion _mainRegion = _regionManager.Regions[Constants.Regions.AccpacIntergrationMain];
+                object viewToDeactivate = _mainRegion.GetView("MainView");
+                if (viewToDeactivate != null)
+                {
+                    _mainRegion.Remove(viewToDeactivate);
+                }
+                SyncView dataPanel = _container.Resolve<SyncView>();
+                _mainRegion.Add(dataPanel, "MainView");
+                _mainRegion.Activate(dataPanel);
+            }
+        }
+
+        public bool OnShowDataMappingCommandCanExecute(Object obj)
         {
             return true;
         }

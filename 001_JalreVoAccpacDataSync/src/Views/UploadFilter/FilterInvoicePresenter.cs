@@ -1,12 +1,9 @@
 using System;
 using Microsoft.Practices.Composite.Presentation.Commands;
-using Microsoft.Practices.Composite.Presentation.Events;
 using System.Windows.Data;
 using JalreVo.WPF.SystemManager.Data;
 using JalreVo.WPF.SystemManager.Data.storeDataSetTableAdapters;
 using JalreVo.WPF.SystemManager.PosSetup.Util;
-using Microsoft.Practices.Composite.Events;
-using Microsoft.Practices.Composite.Logging;
 using Microsoft.Practices.Composite.Presentation.Regions;
 
 namespace JalreVo.AccpacDataSync.Views.UploadFilter

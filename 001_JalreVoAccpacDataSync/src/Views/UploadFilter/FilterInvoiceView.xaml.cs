@@ -5,8 +5,6 @@ namespace JalreVo.AccpacDataSync.Views.UploadFilter
     using System.Windows;
     using System.Windows.Threading;
     using JalreVo.WPF.SystemManager.Infrastructure;
-    using JalreVo.WPF.SystemManager.Infrastructure.Commands;
-    using Infrastructure;
 
     /// <summary>
     /// Interaction logic for FilterInvoiceView.xaml
