@@ -9,7 +9,6 @@ namespace JalreVo.PosDataSync.Client
     using System.Windows;
     using JalreVo.WPF.SystemManager.Infrastructure.Services;
     using JalreVo.WPF.SystemManager.Infrastructure;
-    using JalreVo.WPF.SystemManager.Infrastructure.Authentication;
     using JalreVo.WPF.SystemManager.Infrastructure.Views;
     using JalreVo.WPF.SystemManager.Infrastructure.Views.Defaults;
     using JalreVo.PosDataSync.Client.Views.TaskNavigator;

@@ -1,6 +1,7 @@
 using System;
 using System.Windows;
 using JalreVo.AccpacDataSync;
+using JalreVo.PosDataSync.Client;
 using JalreVo.WPF.SystemManager.Infrastructure.Services;
 using Microsoft.Practices.Composite.Presentation.Regions;
 using Microsoft.Practices.Composite.Regions;
@@ -42,6 +43,7 @@ namespace SystemManagerShell
             container.RegisterInstance<IRegionManager>(new RegionManager());
             container.RegisterInstance<IAuthenticationService>(new SignInService());
             container.Resolve<AccpacDataSyncModule>().Initialize();
+            container.Resolve<ClientModule>().Initialize();
             shell.Show();
             application.Run(shell);
         }

@@ -6,10 +6,10 @@ namespace Microsoft.Synchronization
 {
     public enum SyncDirectionOrder
     {
-        Upload,
-        Download,
         UploadAndDownload,
-        DownloadAndUpload
+        DownloadAndUpload,
+        Upload,
+        Download
     }
 
     public enum SyncProviderPosition

@@ -4,6 +4,7 @@ using Xunit;
 
 namespace JalreVo.Tests
 {
+    [Collection("PosSettings file")]
     public class PosSettingsTests
     {
         [Fact]
