@@ -71,6 +71,11 @@ namespace Microsoft.Synchronization.Data.SqlServer
 
     public static class SqlSyncDescriptionBuilder
     {
+        public static DbSyncScopeDescription GetDescriptionForScope(string scopeName, SqlConnection connection)
+        {
+            return new DbSyncScopeDescription(scopeName);
+        }
+
         public static DbSyncTableDescription GetDescriptionForTable(string tableName, SqlConnection connection)
         {
             return GetDescriptionForTable(tableName, new Collection<string>(), connection);
