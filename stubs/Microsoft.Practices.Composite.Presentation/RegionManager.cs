@@ -22,11 +22,6 @@ namespace Microsoft.Practices.Composite.Presentation.Regions
             regionTarget.SetValue(RegionNameProperty, regionName);
         }
 
-        public static string GetRegionName(DependencyObject regionTarget)
-        {
-            return (string)regionTarget.GetValue(RegionNameProperty);
-        }
-
         public IDictionary<string, IRegion> Regions
         {
             get { return regions; }
@@ -36,7 +31,6 @@ namespace Microsoft.Practices.Composite.Presentation.Regions
         private class ContentControlRegion : IRegion
         {
             private readonly ContentControl control;
-            private readonly List<object> views = new List<object>();
             private readonly Dictionary<string, object> namedViews = new Dictionary<string, object>();
 
             public ContentControlRegion(ContentControl control)
@@ -44,9 +38,9 @@ namespace Microsoft.Practices.Composite.Presentation.Regions
                 this.control = control;
             }
 
+            /// <summary>The region shows only its active view, so a view needs no place of its own.</summary>
             public void Add(object view)
             {
-                views.Add(view);
             }
 
             public void Add(object view, string viewName)
@@ -54,7 +48,6 @@ namespace Microsoft.Practices.Composite.Presentation.Regions
                 if (namedViews.ContainsKey(viewName))
                     throw new InvalidOperationException("The region already holds a view named " + viewName + ".");
                 namedViews.Add(viewName, view);
-                views.Add(view);
             }
 
             public void Activate(object view)
@@ -70,7 +63,6 @@ namespace Microsoft.Practices.Composite.Presentation.Regions
 
             public void Remove(object view)
             {
-                views.Remove(view);
                 foreach (var entry in new List<KeyValuePair<string, object>>(namedViews))
                     if (entry.Value == view) namedViews.Remove(entry.Key);
                 if (control.Content == view) control.Content = null;

@@ -31,7 +31,7 @@ namespace JalreVo.PosDataSync.Client.Services
         /// The binding that the server host serves: WS-HTTP with message security, the service
         /// proving itself with its certificate, and room for whole batch files.
         /// </summary>
-        public static WSHttpBinding CreateBinding()
+        private static WSHttpBinding CreateBinding()
         {
             var binding = new WSHttpBinding(SecurityMode.Message);
             binding.Security.Message.ClientCredentialType = MessageCredentialType.None;
