@@ -44,7 +44,6 @@ namespace SystemManagerShell
             container.RegisterInstance<IAuthenticationService>(new SignInService());
             container.Resolve<AccpacDataSyncModule>().Initialize();
             container.Resolve<ClientModule>().Initialize();
-            shell.Show();
             application.Run(shell);
         }
     }
