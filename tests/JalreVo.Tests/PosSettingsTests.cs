@@ -22,6 +22,7 @@ namespace JalreVo.Tests
             Assert.Equal(4096u, read.BatchSpoolingSize);
             Assert.Equal("ORG1", read.Organization);
             Assert.Equal(0, read.SyncDirectionMasterData);
+            Assert.Equal(@"Data Source=.\SQLEXPRESS;Initial Catalog=possite;Integrated Security=True", read.possiteConnectionString);
             File.Delete(EclipseSettingsProvider.FilePath);
         }
     }

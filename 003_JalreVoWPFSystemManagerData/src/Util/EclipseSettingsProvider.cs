@@ -43,7 +43,7 @@ namespace JalreVo.WPF.SystemManager.PosSetup.Util {
         public override void SetPropertyValues(SettingsContext context, SettingsPropertyValueCollection collection) {
             Dictionary<string, string> saved = Read();
             foreach (SettingsPropertyValue value in collection) {
-                saved[value.Name] = value.SerializedValue as string;
+                if (value.IsDirty) saved[value.Name] = value.SerializedValue as string;
             }
             List<string> lines = new List<string>();
             foreach (KeyValuePair<string, string> entry in saved) {
