@@ -5,18 +5,18 @@
 
 CREATE TABLE [organization] (
     [organization_no] varchar(50) NOT NULL,
-    [organization_name] varchar(50) NULL,
-    [address1] varchar(50) NULL,
-    [address2] varchar(50) NULL,
-    [address3] varchar(50) NULL,
-    [address4] varchar(50) NULL,
+    [organization_name] varchar(60) NULL,
+    [address1] varchar(60) NULL,
+    [address2] varchar(60) NULL,
+    [address3] varchar(60) NULL,
+    [address4] varchar(60) NULL,
     [city] varchar(50) NULL,
     [state] varchar(50) NULL,
     [postal_code] varchar(50) NULL,
     [country] varchar(50) NULL,
     [phone] varchar(50) NULL,
     [fax] varchar(50) NULL,
-    [contact] varchar(50) NULL,
+    [contact] varchar(60) NULL,
     [home_currency] varchar(50) NULL,
     [tax_number] varchar(50) NULL,
     [pos_shipment_code_length] int NULL,
@@ -30,18 +30,18 @@ CREATE TABLE [retail_store] (
     [store_no] varchar(50) NOT NULL,
     [organization_no] varchar(50) NOT NULL,
     [customer_tax_id] varchar(50) NULL,
-    [store_name] varchar(50) NULL,
-    [address1] varchar(50) NULL,
-    [address2] varchar(50) NULL,
-    [address3] varchar(50) NULL,
-    [address4] varchar(50) NULL,
+    [store_name] varchar(60) NULL,
+    [address1] varchar(60) NULL,
+    [address2] varchar(60) NULL,
+    [address3] varchar(60) NULL,
+    [address4] varchar(60) NULL,
     [city] varchar(50) NULL,
     [state] varchar(50) NULL,
     [zip] varchar(50) NULL,
     [country] varchar(50) NULL,
     [phone] varchar(50) NULL,
     [fax] varchar(50) NULL,
-    [contact] varchar(50) NULL,
+    [contact] varchar(60) NULL,
     [email] varchar(50) NULL,
     PRIMARY KEY ([store_no], [organization_no])
 );
@@ -51,9 +51,9 @@ CREATE TABLE [customer] (
     [organization_no] varchar(50) NOT NULL,
     [tax_id] varchar(50) NOT NULL,
     [customer_search_key] varchar(50) NULL,
-    [customer_first_name] varchar(50) NULL,
-    [addr1] varchar(50) NULL,
-    [addr2] varchar(50) NULL,
+    [customer_first_name] varchar(60) NULL,
+    [addr1] varchar(60) NULL,
+    [addr2] varchar(60) NULL,
     [city] varchar(50) NULL,
     [country] varchar(50) NULL,
     [postel_code] varchar(50) NULL,
@@ -75,7 +75,7 @@ GO
 CREATE TABLE [tax_group] (
     [tax_group_id] varchar(50) NOT NULL,
     [organization_no] varchar(50) NOT NULL,
-    [tax_group_name] varchar(50) NULL,
+    [tax_group_name] varchar(60) NULL,
     PRIMARY KEY ([tax_group_id], [organization_no])
 );
 GO
@@ -95,7 +95,7 @@ GO
 CREATE TABLE [item] (
     [organization_no] varchar(50) NOT NULL,
     [sku] varchar(50) NOT NULL,
-    [short_desc] varchar(50) NULL,
+    [short_desc] varchar(60) NULL,
     [amount] decimal(19, 4) NULL,
     [catogory] varchar(50) NULL,
     [shipping_uom] varchar(50) NULL,
@@ -103,6 +103,11 @@ CREATE TABLE [item] (
     [tax_exempt] smallint NULL,
     [tax_inclusive] smallint NULL,
     [pricing_opt] smallint NULL,
+    [dept] varchar(50) NULL,
+    [item_group] varchar(50) NULL,
+    [active_date] datetime NULL,
+    [deactive_date] datetime NULL,
+    [plu] varchar(50) NULL,
     PRIMARY KEY ([organization_no], [sku])
 );
 GO
@@ -738,6 +743,17 @@ CREATE TABLE [shipment_details] (
     [METERHWND] int NULL,
     PRIMARY KEY ([SHIUNIQ], [LINENUM])
 );
+GO
+
+-- Data Mapping syncs ICITEM and ICPRIC with the same tables of the Accpac company database
+-- ERPDAT on this server: empty copies of both, with Accpac's primary keys.
+SELECT TOP 0 * INTO [ICITEM] FROM [ERPDAT].[dbo].[ICITEM];
+GO
+ALTER TABLE [ICITEM] ADD PRIMARY KEY ([ITEMNO]);
+GO
+SELECT TOP 0 * INTO [ICPRIC] FROM [ERPDAT].[dbo].[ICPRIC];
+GO
+ALTER TABLE [ICPRIC] ADD PRIMARY KEY ([CURRENCY], [ITEMNO], [PRICELIST]);
 GO
 
 -- The transactions of one upload session.

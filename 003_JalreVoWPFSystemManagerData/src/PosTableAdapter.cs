@@ -19,11 +19,13 @@ namespace JalreVo.WPF.SystemManager.Data {
         private SqlDataAdapter _adapter;
         
         /// <summary>
-        ///A table's name reads the whole table; a stored procedure's name calls it.
+        ///A table's name reads the whole table, or its rows that the filter keeps; a stored
+        ///procedure's name calls it.
         ///</summary>
-        protected PosTableAdapter(string name, CommandType commandType) {
+        protected PosTableAdapter(string name, CommandType commandType, string filter = null) {
             this.commandType = commandType;
-            this.commandText = commandType == CommandType.StoredProcedure ? name : "SELECT * FROM [" + name + "]";
+            this.commandText = commandType == CommandType.StoredProcedure ? name : "SELECT * FROM [" + name + "]"
+                + (filter == null ? "" : " WHERE " + filter);
         }
         
         protected internal SqlDataAdapter Adapter {

@@ -43,12 +43,6 @@ namespace JalreVo.WPF.SystemManager.Data {
                 this.Rows.Add(row);
             }
             
-            public pos_trans_uploadRow FindByorganization_noupload_session_no(string organization_no, string upload_session_no) {
-                return ((pos_trans_uploadRow)(this.Rows.Find(new object[] {
-                            organization_no,
-                            upload_session_no})));
-            }
-            
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new pos_trans_uploadRow(builder);
             }

@@ -51,10 +51,13 @@ namespace JalreVo.WPF.SystemManager.Data {
 namespace JalreVo.WPF.SystemManager.Data.transDataSetTableAdapters {
     
     
+    /// <summary>
+    ///Reads the trans rows that no upload session holds yet.
+    ///</summary>
     public partial class transTableAdapter : PosTableAdapter<transDataSet.transDataTable> {
         
         public transTableAdapter() : 
-                base("trans", global::System.Data.CommandType.Text) {
+                base("trans", global::System.Data.CommandType.Text, "[upload_session_no] IS NULL") {
         }
     }
     

@@ -87,7 +87,9 @@ namespace JalreVo.AccpacDataSync.Views.AccpacData
         {
             if (!View.FieldEmpty())
             {
-                System.Windows.MessageBox.Show("Test Connection Command");
+                string connStr = CreateDatabaseConnectionString(View.ServerInstance, View.Authentication, View.UserName,
+                                                          View.Password, View.DatabaseName);
+                if (TestConnection(connStr)) System.Windows.MessageBox.Show("Test Connection Command");
             }
         }
 
