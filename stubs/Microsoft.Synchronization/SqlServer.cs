@@ -18,7 +18,12 @@ namespace Microsoft.Synchronization.Data.SqlServer
 
         public string BatchingDirectory { get; set; }
 
-        public override void BeginSession(SyncProviderPosition position)
+        public override SyncIdFormatGroup IdFormats
+        {
+            get { return new SyncIdFormatGroup(); }
+        }
+
+        public override void BeginSession(SyncProviderPosition position, SyncSessionContext syncSessionContext)
         {
         }
 
@@ -34,12 +39,24 @@ namespace Microsoft.Synchronization.Data.SqlServer
             return new ChangeBatch();
         }
 
+        public override FullEnumerationChangeBatch GetFullEnumerationChangeBatch(uint batchSize, SyncId lowerEnumerationBound,
+            SyncKnowledge knowledgeForDataRetrieval, out object changeDataRetriever)
+        {
+            changeDataRetriever = new DbSyncContext();
+            return new FullEnumerationChangeBatch();
+        }
+
         public override void ProcessChangeBatch(ConflictResolutionPolicy resolutionPolicy, ChangeBatch sourceChanges,
-            object changeDataRetriever, SyncSessionStatistics sessionStatistics)
+            object changeDataRetriever, SyncCallbacks syncCallbacks, SyncSessionStatistics sessionStatistics)
         {
         }
 
-        public override void EndSession()
+        public override void ProcessFullEnumerationChangeBatch(ConflictResolutionPolicy resolutionPolicy, FullEnumerationChangeBatch sourceChanges,
+            object changeDataRetriever, SyncCallbacks syncCallbacks, SyncSessionStatistics sessionStatistics)
+        {
+        }
+
+        public override void EndSession(SyncSessionContext syncSessionContext)
         {
         }
     }

@@ -39,8 +39,24 @@ namespace Microsoft.Synchronization
     {
     }
 
+    public class SyncId
+    {
+    }
+
+    public class SyncSessionContext
+    {
+    }
+
+    public class SyncCallbacks
+    {
+    }
+
     /// <summary>A batch of changes; the stand-in's providers carry empty ones.</summary>
     public class ChangeBatch
+    {
+    }
+
+    public class FullEnumerationChangeBatch
     {
     }
 
@@ -74,16 +90,24 @@ namespace Microsoft.Synchronization
     /// <summary>A provider that the orchestrator drives through one session at a time.</summary>
     public abstract class KnowledgeSyncProvider : SyncProvider
     {
-        public abstract void BeginSession(SyncProviderPosition position);
+        public abstract SyncIdFormatGroup IdFormats { get; }
+
+        public abstract void BeginSession(SyncProviderPosition position, SyncSessionContext syncSessionContext);
 
         public abstract void GetSyncBatchParameters(out uint batchSize, out SyncKnowledge knowledge);
 
         public abstract ChangeBatch GetChangeBatch(uint batchSize, SyncKnowledge destinationKnowledge, out object changeDataRetriever);
 
-        public abstract void ProcessChangeBatch(ConflictResolutionPolicy resolutionPolicy, ChangeBatch sourceChanges,
-            object changeDataRetriever, SyncSessionStatistics sessionStatistics);
+        public abstract FullEnumerationChangeBatch GetFullEnumerationChangeBatch(uint batchSize, SyncId lowerEnumerationBound,
+            SyncKnowledge knowledgeForDataRetrieval, out object changeDataRetriever);
 
-        public abstract void EndSession();
+        public abstract void ProcessChangeBatch(ConflictResolutionPolicy resolutionPolicy, ChangeBatch sourceChanges,
+            object changeDataRetriever, SyncCallbacks syncCallbacks, SyncSessionStatistics sessionStatistics);
+
+        public abstract void ProcessFullEnumerationChangeBatch(ConflictResolutionPolicy resolutionPolicy, FullEnumerationChangeBatch sourceChanges,
+            object changeDataRetriever, SyncCallbacks syncCallbacks, SyncSessionStatistics sessionStatistics);
+
+        public abstract void EndSession(SyncSessionContext syncSessionContext);
     }
 
     public class SyncOrchestrator
@@ -124,8 +148,9 @@ namespace Microsoft.Synchronization
         private SyncSessionStatistics Session(KnowledgeSyncProvider source, KnowledgeSyncProvider destination)
         {
             var statistics = new SyncSessionStatistics();
-            ((KnowledgeSyncProvider)LocalProvider).BeginSession(SyncProviderPosition.Local);
-            ((KnowledgeSyncProvider)RemoteProvider).BeginSession(SyncProviderPosition.Remote);
+            var context = new SyncSessionContext();
+            ((KnowledgeSyncProvider)LocalProvider).BeginSession(SyncProviderPosition.Local, context);
+            ((KnowledgeSyncProvider)RemoteProvider).BeginSession(SyncProviderPosition.Remote, context);
             try
             {
                 uint batchSize;
@@ -133,12 +158,13 @@ namespace Microsoft.Synchronization
                 destination.GetSyncBatchParameters(out batchSize, out knowledge);
                 object changeDataRetriever;
                 ChangeBatch changes = source.GetChangeBatch(batchSize, knowledge, out changeDataRetriever);
-                destination.ProcessChangeBatch(ConflictResolutionPolicy.ApplicationDefined, changes, changeDataRetriever, statistics);
+                destination.ProcessChangeBatch(ConflictResolutionPolicy.ApplicationDefined, changes, changeDataRetriever,
+                    new SyncCallbacks(), statistics);
             }
             finally
             {
-                ((KnowledgeSyncProvider)LocalProvider).EndSession();
-                ((KnowledgeSyncProvider)RemoteProvider).EndSession();
+                ((KnowledgeSyncProvider)LocalProvider).EndSession(context);
+                ((KnowledgeSyncProvider)RemoteProvider).EndSession(context);
             }
             return statistics;
         }

@@ -1,8 +1,10 @@
 using System;
+using System.Data.SqlClient;
 using System.IO;
 using System.ServiceModel;
 using Microsoft.Synchronization;
 using Microsoft.Synchronization.Data;
+using Microsoft.Synchronization.Data.SqlServer;
 using JalreVo.PosDataSync.Client.RemoteProxyProvider;
 using JalreVo.WPF.SystemManager.PosSetup.Util;
 
@@ -11,7 +13,8 @@ namespace JalreVo.PosDataSync.Client.Services
     /// <summary>
     /// The remote side of a client sync: each provider call goes to the sync service at the given
     /// URI, which works on the same scope. A session is one service session, opened by BeginSession
-    /// and closed by EndSession. Spooled batch files travel with their changes: the local side's
+    /// and closed by EndSession; BeginSession provisions the service's scope from the local one
+    /// when the service has none. Spooled batch files travel with their changes: the local side's
     /// are uploaded before the service applies them, and the service's are downloaded into the
     /// local batching directory after its changes are fetched.
     /// </summary>
@@ -41,10 +44,25 @@ namespace JalreVo.PosDataSync.Client.Services
             return binding;
         }
 
-        public override void BeginSession(SyncProviderPosition position)
+        /// <summary>
+        /// The service's provider is a SQL sync provider, so the ids take its formats.
+        /// </summary>
+        public override SyncIdFormatGroup IdFormats
+        {
+            get { return new SqlSyncProvider().IdFormats; }
+        }
+
+        public override void BeginSession(SyncProviderPosition position, SyncSessionContext syncSessionContext)
         {
             proxy = new SqlSyncContractClient(CreateBinding(), new EndpointAddress(serviceURI));
             proxy.Initialize(scopeName);
+            if (proxy.NeedsScope())
+            {
+                using (var connection = new SqlConnection(PosSettings.Default.possiteConnectionString))
+                {
+                    proxy.CreateScopeDescription(SqlSyncDescriptionBuilder.GetDescriptionForScope(scopeName, connection));
+                }
+            }
             proxy.BeginSession(position);
         }
 
@@ -70,8 +88,20 @@ namespace JalreVo.PosDataSync.Client.Services
             return changes.ChangeBatch;
         }
 
+        public override FullEnumerationChangeBatch GetFullEnumerationChangeBatch(uint batchSize, SyncId lowerEnumerationBound,
+            SyncKnowledge knowledgeForDataRetrieval, out object changeDataRetriever)
+        {
+            throw new NotSupportedException("The sync service's contract cannot carry a full enumeration.");
+        }
+
+        public override void ProcessFullEnumerationChangeBatch(ConflictResolutionPolicy resolutionPolicy, FullEnumerationChangeBatch sourceChanges,
+            object changeDataRetriever, SyncCallbacks syncCallbacks, SyncSessionStatistics sessionStatistics)
+        {
+            throw new NotSupportedException("The sync service's contract cannot carry a full enumeration.");
+        }
+
         public override void ProcessChangeBatch(ConflictResolutionPolicy resolutionPolicy, ChangeBatch sourceChanges,
-            object changeDataRetriever, SyncSessionStatistics sessionStatistics)
+            object changeDataRetriever, SyncCallbacks syncCallbacks, SyncSessionStatistics sessionStatistics)
         {
             DbSyncContext context = changeDataRetriever as DbSyncContext;
             if (context != null && context.IsDataBatched)
@@ -88,7 +118,7 @@ namespace JalreVo.PosDataSync.Client.Services
             sessionStatistics.ChangesFailed += applied.ChangesFailed;
         }
 
-        public override void EndSession()
+        public override void EndSession(SyncSessionContext syncSessionContext)
         {
             proxy.EndSession();
             proxy.Cleanup();

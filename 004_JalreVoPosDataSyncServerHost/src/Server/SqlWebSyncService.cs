@@ -37,7 +37,7 @@ namespace JalreVo.PosDataSync.Server
 
         public void BeginSession(SyncProviderPosition position)
         {
-            peerProvider.BeginSession(position);
+            peerProvider.BeginSession(position, null);
         }
 
         public SyncBatchParameters GetKnowledge()
@@ -72,7 +72,7 @@ namespace JalreVo.PosDataSync.Server
                 context.BatchFileName = Path.Combine(uploadDirectory, context.BatchFileName);
             }
             var statistics = new SyncSessionStatistics();
-            peerProvider.ProcessChangeBatch(resolutionPolicy, sourceChanges, changeData, statistics);
+            peerProvider.ProcessChangeBatch(resolutionPolicy, sourceChanges, changeData, new SyncCallbacks(), statistics);
             return statistics;
         }
 
@@ -99,7 +99,7 @@ namespace JalreVo.PosDataSync.Server
 
         public void EndSession()
         {
-            peerProvider.EndSession();
+            peerProvider.EndSession(null);
         }
 
         public void Cleanup()
