@@ -129,9 +129,9 @@ namespace JalreVo.PosDataSync.Client.Services
                 
                 // Extract schema from DB
                 scopeProvisioning.PopulateFromScopeDescription(scopeDescription);
-                // Create makes missing base tables from the description during Apply. Tables that
-                // already exist are left as they are.
-                scopeProvisioning.SetCreateTableDefault(DbSyncCreationOption.Create);
+                // The tables come from this database, so Apply uses them as they are and creates
+                // only those that are missing.
+                scopeProvisioning.SetCreateTableDefault(DbSyncCreationOption.CreateOrUseExisting);
 
                 // Provisioning the database
                 scopeProvisioning.Apply();
