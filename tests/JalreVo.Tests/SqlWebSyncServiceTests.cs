@@ -45,7 +45,8 @@ namespace JalreVo.Tests
         {
             var spooled = new byte[100000];
             new Random(7).NextBytes(spooled);
-            File.WriteAllBytes(Path.Combine(batchingDirectory, "server1.batch"), spooled);
+            string sessionDirectory = Directory.CreateDirectory(Path.Combine(batchingDirectory, "sync_" + Guid.NewGuid().ToString("N"))).FullName;
+            File.WriteAllBytes(Path.Combine(sessionDirectory, "server1.batch"), spooled);
             var service = new SqlWebSyncService();
             service.Initialize("MasterScope");
 

@@ -90,11 +90,12 @@ namespace JalreVo.PosDataSync.Server
         }
 
         /// <summary>
-        /// Reads back a batch file that this service spooled.
+        /// Reads back a batch file that this service spooled, in the session's subfolder of the
+        /// batching directory.
         /// </summary>
         public byte[] DownloadBatchFile(string batchFileId)
         {
-            return File.ReadAllBytes(Path.Combine(BatchingDirectory, Path.GetFileName(batchFileId)));
+            return File.ReadAllBytes(Directory.GetFiles(BatchingDirectory, Path.GetFileName(batchFileId), SearchOption.AllDirectories)[0]);
         }
 
         public void EndSession()
