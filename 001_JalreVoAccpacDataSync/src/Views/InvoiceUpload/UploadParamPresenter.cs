@@ -310,6 +310,7 @@ namespace JalreVo.AccpacDataSync.Views.InvoiceUpload
                             MessageBox.Show("Saved", "Save Command", MessageBoxButton.OK, MessageBoxImage.Information);
                         }
                     }
+                    addMode = false;
                 }
                 catch (Exception ex)
                 {
@@ -445,8 +446,8 @@ namespace JalreVo.AccpacDataSync.Views.InvoiceUpload
         }
 
         /// <summary>
-        /// Marks the current batch as uploaded and tags every trans row visible through the
-        /// filtered view with the session number, then saves the trans table.
+        /// Marks the current batch as uploaded and tags each trans row visible through the
+        /// filtered view that no batch holds yet with the session number, then saves the trans table.
         /// </summary>
         private void UpdateTrans(string sessionNo)
         {
@@ -461,7 +462,8 @@ namespace JalreVo.AccpacDataSync.Views.InvoiceUpload
             for (int i = counter - 1; i >= 0; i--)
             {
                 DataRow row = ((DataRowView)colView.GetItemAt(i)).Row;
-                row["upload_session_no"] = sessionNo;
+                if (row.IsNull("upload_session_no"))
+                    row["upload_session_no"] = sessionNo;
             }
             taManagerTrans.UpdateAll(transData);
         }
