@@ -376,9 +376,9 @@ namespace JalreVo.AccpacDataSync.Services.Upload
                 if (salesTransactions["promotion_amount"] != DBNull.Value)
                 {
                     // Example: promotion_amount -5 on ext_amount 50 gives (-5 / 50) * 100 * -1 =
-                    // 10 percent and SHIDISC 5. An ext_amount of 0 throws a DivideByZeroException.
-                    decimal promoPercent
-                        = (salesTransactions.promotion_amount / salesTransactions.ext_amount) 
+                    // 10 percent and SHIDISC 5. An ext_amount of 0 gives 0 percent.
+                    decimal promoPercent = salesTransactions.ext_amount == 0 ? 0
+                        : (salesTransactions.promotion_amount / salesTransactions.ext_amount) 
                         * 100 * -1; // an inverted value, discount is deducted on invoices
                     thisRow.DISCPER = double.Parse(promoPercent.ToString());
                     thisRow.SHIDISC = double.Parse(salesTransactions.promotion_amount.ToString()) * -1;
