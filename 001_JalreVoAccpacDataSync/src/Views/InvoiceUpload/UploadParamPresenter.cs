@@ -92,6 +92,7 @@ namespace JalreVo.AccpacDataSync.Views.InvoiceUpload
         private int postingPeriod;
         private string postingRemark;
         private string currentOrgId; 
+        private posTransUploadDataSet.pos_trans_uploadRow newBatchRow;
 
         /// <summary>
         /// Commands are built here but only bound to the buttons once OnShowTransUpload runs.
@@ -235,6 +236,7 @@ namespace JalreVo.AccpacDataSync.Views.InvoiceUpload
                 // written back only when Save runs in add mode.
                 currentBatchNumber = GetNextSessionNumber();
                 newRow.upload_session_no = currentBatchNumber;
+                newBatchRow = newRow;
                 newRow.creation_date = DateTime.Now;
                 newRow.fiscal_year = DateTime.Now.Year.ToString();
                 newRow.fiscal_period = DateTime.Now.Month;
@@ -300,8 +302,9 @@ namespace JalreVo.AccpacDataSync.Views.InvoiceUpload
                     if (addMode)
                     {
                         //alter all transactions within this batch 
-                        UpdateTrans(currentBatchNumber);
+                        UpdateTrans(newBatchRow.upload_session_no);
                         taManagerOrganization.UpdateAll(organizationData);
+                        addMode = false;
                     }
                     if (posTransUploadData.HasChanges())
                     {
@@ -310,7 +313,6 @@ namespace JalreVo.AccpacDataSync.Views.InvoiceUpload
                             MessageBox.Show("Saved", "Save Command", MessageBoxButton.OK, MessageBoxImage.Information);
                         }
                     }
-                    addMode = false;
                 }
                 catch (Exception ex)
                 {
@@ -361,7 +363,7 @@ namespace JalreVo.AccpacDataSync.Views.InvoiceUpload
 
         /// <summary>
         /// Runs off the UI thread, so it touches the view only through the dispatcher. Export
-        /// exceptions are swallowed, and the animation is stopped either way.
+        /// exceptions are shown to the user, and the animation is stopped either way.
         /// </summary>
         public void CreateCommandHelper()
         {
@@ -374,8 +376,11 @@ namespace JalreVo.AccpacDataSync.Views.InvoiceUpload
                 AccpacInvoice na = new AccpacInvoice(currentOrgId, currentBatchNumber, postingYear, postingPeriod,postingRemark);
                 na.CreateFile();
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                Application.Current.Dispatcher.BeginInvoke(
+                    DispatcherPriority.Send,
+                    new SendOrPostCallback(delegate { MessageBox.Show(ex.ToString(), "Create Command", MessageBoxButton.OK, MessageBoxImage.Error); }), null);
             }
             //exit
             Application.Current.Dispatcher.BeginInvoke(
@@ -446,12 +451,12 @@ namespace JalreVo.AccpacDataSync.Views.InvoiceUpload
         }
 
         /// <summary>
-        /// Marks the current batch as uploaded and tags each trans row visible through the
+        /// Marks the new batch as uploaded and tags each trans row visible through the
         /// filtered view that no batch holds yet with the session number, then saves the trans table.
         /// </summary>
         private void UpdateTrans(string sessionNo)
         {
-            DataRow currentRow = ((DataRowView)_colView.CurrentItem).Row;
+            DataRow currentRow = newBatchRow;
             //change status
             currentRow["status"] = 2;
 
