@@ -140,6 +140,14 @@ namespace JalreVo.AccpacDataSync.Views.MasterDownload
             return true;
         }
 
+        private void ShowImportError(Exception ex)
+        {
+            Application.Current.Dispatcher.BeginInvoke(DispatcherPriority.Send, new SendOrPostCallback(delegate
+            {
+                Microsoft.Windows.Controls.MessageBox.Show(ex.ToString());
+            }), null);
+        }
+
         /// <summary>
         /// Upserts organizations from CSCOM, keyed by ORGID. It runs off the UI thread, so the
         /// animation calls are posted back to the dispatcher.
@@ -241,10 +249,9 @@ namespace JalreVo.AccpacDataSync.Views.MasterDownload
                 
                 myCom.Dispose();
 
-                // UpdateAll sends every added and modified row. If it fails, RejectChanges drops
-                // the pending edits from the in-memory set. Any errors from the read or the
-                // connection are swallowed by the outer catch, so the user sees only the animation
-                // stop.
+                // UpdateAll sends every added and modified row. If it fails, the error is shown and
+                // RejectChanges drops the pending edits from the in-memory set. Any errors from the
+                // read or the connection are reported to the user by the outer catch.
                 if (ds.HasChanges())
                 {
                     try
@@ -253,12 +260,14 @@ namespace JalreVo.AccpacDataSync.Views.MasterDownload
                     }
                     catch (Exception ex)
                     {
+                        ShowImportError(ex);
                         ds.RejectChanges();
                     }
                 }
             }
             catch (Exception ex)
             {
+                ShowImportError(ex);
             }
             finally
             {
@@ -370,12 +379,14 @@ namespace JalreVo.AccpacDataSync.Views.MasterDownload
                     }
                     catch (Exception ex)
                     {
+                        ShowImportError(ex);
                         ds.RejectChanges();
                     }
                 }
             }
             catch (Exception ex)
             {
+                ShowImportError(ex);
             }
             finally
             {
@@ -630,13 +641,14 @@ namespace JalreVo.AccpacDataSync.Views.MasterDownload
                     }
                     catch (Exception ex)
                     {
+                        ShowImportError(ex);
                         ds.RejectChanges();
                     }
                 }
             }
             catch (Exception ex)
             {
-                Microsoft.Windows.Controls.MessageBox.Show(ex.ToString());
+                ShowImportError(ex);
 
             }
             finally
@@ -716,12 +728,14 @@ namespace JalreVo.AccpacDataSync.Views.MasterDownload
                     }
                     catch (Exception ex)
                     {
+                        ShowImportError(ex);
                         ds.RejectChanges();
                     }
                 }
             }
             catch (Exception ex)
             {
+                ShowImportError(ex);
             }
             finally
             {
@@ -814,18 +828,22 @@ namespace JalreVo.AccpacDataSync.Views.MasterDownload
                         int updated = tableadaptermanager.UpdateAll(ds);
                         if (updated > 0)
                         {
-                            Microsoft.Windows.Controls.MessageBox.Show("Saved", "Save command", MessageBoxButton.OK, MessageBoxImage.Information);
-
+                            Application.Current.Dispatcher.BeginInvoke(DispatcherPriority.Send, new SendOrPostCallback(delegate
+                            {
+                                Microsoft.Windows.Controls.MessageBox.Show("Saved", "Save command", MessageBoxButton.OK, MessageBoxImage.Information);
+                            }), null);
                         }
                     }
                     catch (Exception ex)
                     {
+                        ShowImportError(ex);
                         ds.RejectChanges();
                     }
                 }
             }
             catch (Exception ex)
             {
+                ShowImportError(ex);
             }
             finally
             {
