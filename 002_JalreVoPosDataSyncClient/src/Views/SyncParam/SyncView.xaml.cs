@@ -176,8 +176,8 @@ namespace JalreVo.PosDataSync.Client.Views.SyncParam
         #endregion
 
         /// <summary>
-        /// Returns the second-to-last address the DNS lookup gives for the local host name; any
-        /// exception yields an empty string.
+        /// Returns the first non-loopback IPv4 address the DNS lookup gives for the local host name;
+        /// when there is none, or on any exception, it yields an empty string.
         /// </summary>
         private string GetIpAddress()
         {
@@ -185,9 +185,14 @@ namespace JalreVo.PosDataSync.Client.Views.SyncParam
             try
             {
                 System.Net.IPAddress[] addr = System.Net.Dns.GetHostAddresses(System.Net.Dns.GetHostName());
-                // Needs at least two addresses; with fewer the index is out of range and the catch
-                // returns "".
-                myIP = addr[addr.Length - 2].ToString();
+                foreach (System.Net.IPAddress a in addr)
+                {
+                    if (a.AddressFamily == System.Net.Sockets.AddressFamily.InterNetwork && !System.Net.IPAddress.IsLoopback(a))
+                    {
+                        myIP = a.ToString();
+                        break;
+                    }
+                }
 
             }
             catch
@@ -214,7 +219,7 @@ namespace JalreVo.PosDataSync.Client.Views.SyncParam
 
         /// <summary>
         /// Fields are assigned one by one, so a parse failure after the directory is set skips Save
-        /// and nothing is persisted; the exception is swallowed.
+        /// and nothing is persisted; the user is asked to correct the input.
         /// </summary>
         public void SaveSettings()
         {
@@ -231,7 +236,9 @@ namespace JalreVo.PosDataSync.Client.Views.SyncParam
                 PosSettings.Default.Save();
             }
             catch
-            { }
+            {
+                Microsoft.Windows.Controls.MessageBox.Show("Please correct the errors first", "Save command", MessageBoxButton.OK, MessageBoxImage.Hand);
+            }
         }
 
         #endregion
