@@ -101,8 +101,8 @@ namespace JalreVo.PosDataSync.Client.Views.SyncConsumer
         }
 
         /// <summary>
-        /// Any failure is swallowed. uint.Parse rejects text such as "-1" or "", and then nothing
-        /// is saved because it comes before every Save call.
+        /// Any failure asks the user to correct the input. uint.Parse rejects text such as "-1" or
+        /// "", and then nothing is saved because it comes before every Save call.
         /// </summary>
         public void SaveSettings()
         {
@@ -124,7 +124,9 @@ namespace JalreVo.PosDataSync.Client.Views.SyncConsumer
                 Properties.Settings.Default.Save();
             }
             catch
-            { }
+            {
+                MessageBox.Show("Please correct the errors first", "Save command", MessageBoxButton.OK, MessageBoxImage.Hand);
+            }
         }
 
         public void StartSyncAnimation()

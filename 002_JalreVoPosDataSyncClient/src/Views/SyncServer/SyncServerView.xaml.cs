@@ -92,10 +92,8 @@ namespace JalreVo.PosDataSync.Client.Views.SyncServer
             btnStartSyncServer.DataContext = command;
         }
         /// <summary>
-        /// Takes the second-to-last address that DNS returns for the local host name. The result
-        /// depends on how many addresses the machine has and in what order they come back. With
-        /// fewer than two addresses the index is out of range, the exception is swallowed, and an
-        /// empty string is returned.
+        /// Takes the first non-loopback IPv4 address that DNS returns for the local host name. When
+        /// there is none, or on any exception, an empty string is returned.
         /// </summary>
         private string GetIpAddress()
         {
@@ -103,7 +101,14 @@ namespace JalreVo.PosDataSync.Client.Views.SyncServer
             try
             {
                 var addresses = System.Net.Dns.GetHostAddresses(System.Net.Dns.GetHostName());
-                ip = addresses[addresses.Length - 2].ToString();
+                foreach (var address in addresses)
+                {
+                    if (address.AddressFamily == System.Net.Sockets.AddressFamily.InterNetwork && !IPAddress.IsLoopback(address))
+                    {
+                        ip = address.ToString();
+                        break;
+                    }
+                }
             }
             catch
             {
@@ -113,7 +118,8 @@ namespace JalreVo.PosDataSync.Client.Views.SyncServer
 
         /// <summary>
         /// An empty, negative or non-numeric size makes UInt32.Parse throw. Then neither setting is
-        /// saved, even though the directory was already assigned in memory, and no error is shown.
+        /// saved, even though the directory was already assigned in memory, and the user is asked to
+        /// correct the input.
         /// </summary>
         public void SaveSettings()
         {
@@ -126,6 +132,7 @@ namespace JalreVo.PosDataSync.Client.Views.SyncServer
             }
             catch
             {
+                Microsoft.Windows.Controls.MessageBox.Show("Please correct the errors first", "Save command", MessageBoxButton.OK, MessageBoxImage.Hand);
             }
         }
 
