@@ -225,7 +225,7 @@ namespace JalreVo.AccpacDataSync.Views.InvoiceUpload
         {
             if (posTransUploadData.HasChanges())
             {
-                MessageBoxResult df = MessageBox.Show("Please save changes before creating a new batch", "Add Command",
+                MessageBox.Show("Please save changes before creating a new batch", "Add Command",
                                                 MessageBoxButton.OK, MessageBoxImage.Error);
             }
             else if (!posTransUploadData.HasErrors)
@@ -268,9 +268,9 @@ namespace JalreVo.AccpacDataSync.Views.InvoiceUpload
         {
             if (posTransUploadData.HasChanges())
             {
-                MessageBoxResult dasdf = MessageBox.Show("Are sure you want to loose all your changes", "Revert Command",
+                MessageBoxResult answer = MessageBox.Show("Are sure you want to loose all your changes", "Revert Command",
                                                 MessageBoxButton.YesNo, MessageBoxImage.Warning);
-                if (dasdf == MessageBoxResult.Yes)
+                if (answer == MessageBoxResult.Yes)
                 {
                     posTransUploadData.RejectChanges();
                     organizationData.RejectChanges();
@@ -411,7 +411,7 @@ namespace JalreVo.AccpacDataSync.Views.InvoiceUpload
                     transByUploadSessionTa.Fill(transByUploadSessionData.Load_Trans_By_Upload_Session_No, PosSettings.Default.Organization, currUploadSessionNo);
                     fiv.SetDataContext(transByUploadSessionData.Load_Trans_By_Upload_Session_No);  
                 }
-                int val = fiv.ShowInputDialog();
+                fiv.ShowInputDialog();
             }
             catch (Exception ex)
             {

@@ -163,16 +163,14 @@ namespace JalreVo.AccpacDataSync.Views.MasterDownload
 
 
             organizationDataSetTableAdapters.TableAdapterManager tableadaptermanager = new organizationDataSetTableAdapters.TableAdapterManager();
-            organizationDataSetTableAdapters.organizationTableAdapter itemAdapter = new organizationDataSetTableAdapters.organizationTableAdapter();
+            organizationDataSetTableAdapters.organizationTableAdapter organizationAdapter = new organizationDataSetTableAdapters.organizationTableAdapter();
 
 
-            itemAdapter.Fill(ds.organization);
+            organizationAdapter.Fill(ds.organization);
 
 
-            tableadaptermanager.organizationTableAdapter = itemAdapter;
+            tableadaptermanager.organizationTableAdapter = organizationAdapter;
 
-            // Unused handle to the first table of the data set.
-            DataTable itemTable = ds.Tables[0];
 
 
 
@@ -675,7 +673,6 @@ namespace JalreVo.AccpacDataSync.Views.MasterDownload
 
             tableadaptermanager.tax_groupTableAdapter = taxGroupAdapter;
 
-            System.Data.DataTable itemTable = ds.Tables[0];
 
 
 
@@ -760,7 +757,6 @@ namespace JalreVo.AccpacDataSync.Views.MasterDownload
 
             tableadaptermanager.taxTableAdapter = taxAdapter;
 
-            System.Data.DataTable itemTable = ds.Tables[0];
 
 
 
