@@ -1,7 +1,7 @@
 namespace JalreVo.AccpacDataSync.Models
 {
     /// <summary>
-    /// The Accpac database that a data source is saved as; DataSourcePresenter saves mode 1 as the
+    /// The Accpac database that a data source is saved as; DataSourcePresenter saves System as the
     /// system database and any other as the company database.
     /// </summary>
     public enum AccpacDatabase

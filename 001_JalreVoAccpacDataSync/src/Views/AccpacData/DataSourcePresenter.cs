@@ -64,7 +64,7 @@ namespace JalreVo.AccpacDataSync.Views.AccpacData
                                                           View.Password, View.DatabaseName);
                 if (!TestConnection(connStr)) return;
 
-                if(View.DatabaseMode() == 1)
+                if(View.DatabaseMode() == (int)Models.AccpacDatabase.System)
                 {
                     PosSettings.Default.AccpacSystemDatabase = connStr;
                 }
