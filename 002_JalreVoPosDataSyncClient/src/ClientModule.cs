@@ -64,20 +64,20 @@ namespace JalreVo.PosDataSync.Client
         /// </summary>
         private void AddNetworkTab()
         {
-            IRegion throughput = _regionManager.Regions[Constants.Regions.DataSyncTasks];
+            IRegion tasksRegion = _regionManager.Regions[Constants.Regions.DataSyncTasks];
             // Resolving through Unity picks the constructor that takes a presenter, so the
             // presenter is wired to this view.
             SyncNavigatorView view = _container.Resolve<SyncNavigatorView>();      
-            throughput.Add(view);
+            tasksRegion.Add(view);
             // Add alone does not show a view; Activate is what makes it the current one in the
             // region.
-            throughput.Activate(view);
+            tasksRegion.Activate(view);
 
-            IRegion mainView = _regionManager.Regions[Constants.Regions.DataSyncMain];
+            IRegion mainRegion = _regionManager.Regions[Constants.Regions.DataSyncMain];
             MainRegionView mainRegionView = _container.Resolve<MainRegionView>();
             // The name MainView lets other code find this view in the region later.
-            mainView.Add(mainRegionView, "MainView");
-            mainView.Activate(mainRegionView);
+            mainRegion.Add(mainRegionView, "MainView");
+            mainRegion.Activate(mainRegionView);
         }
        
         #endregion
