@@ -233,10 +233,10 @@ namespace JalreVo.AccpacDataSync.Services.Upload
                 //export id
                 _SHIUNIQ = dataRow.SHIUNIQ;
 
-                // TrimEnd drops every trailing '0' of the session number, then appends the
-                // sequence padded to four digits; for session "1200" and seq 7 this gives
-                // "120007".
-                dataRow.SHINUMBER = _upload_session_no.TrimEnd(new char[] {'0', '0', '0', '0'}) +
+                // The "0000" that ends the session number is replaced by the sequence padded to
+                // four digits; for session "POS00012/0000" and seq 7 this gives "POS00012/0007".
+                dataRow.SHINUMBER = (_upload_session_no.EndsWith("0000")
+                    ? _upload_session_no.Remove(_upload_session_no.Length - 4) : _upload_session_no) +
                     seq.ToString().PadLeft(4, '0');
                 dataRow.CUSTOMER = salesTransactios.customer_tax_id;
                 dataRow.PRICELIST = salesTransactios.price_list_code;

@@ -11,7 +11,7 @@ namespace JalreVo.PosDataSync.Client.Views.SyncConsumer
     {
         void SetDataContextSyncData(ICommand command);
         void ShowStatistics(string stats);
-        void SaveSettings();
+        bool SaveSettings();
         void StartSyncAnimation();
         void EndSyncAnimation();
         void ClearStatistics();

@@ -71,7 +71,8 @@ namespace JalreVo.PosDataSync.Client.Views.SyncConsumer
             {
                 View.ClearStatistics();
 
-                View.SaveSettings();
+                if (!View.SaveSettings())
+                    return;
 
                 // Replaces "localhost" in the configured URI with the typed server address.
                 serviceURI = ClientSyncUtil.SqlSyncServiceUri.Replace("localhost", View.ServerURI);

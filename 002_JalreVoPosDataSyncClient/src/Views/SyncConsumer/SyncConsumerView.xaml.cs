@@ -104,7 +104,7 @@ namespace JalreVo.PosDataSync.Client.Views.SyncConsumer
         /// Any failure asks the user to correct the input. uint.Parse rejects text such as "-1" or
         /// "", and then nothing is saved because it comes before every Save call.
         /// </summary>
-        public void SaveSettings()
+        public bool SaveSettings()
         {
             try
             {
@@ -122,10 +122,12 @@ namespace JalreVo.PosDataSync.Client.Views.SyncConsumer
                 // settings.
                 Properties.Settings.Default.ServerIpNumber = this.txtBoxDataSyncServerIpNumber.Text;
                 Properties.Settings.Default.Save();
+                return true;
             }
             catch
             {
                 MessageBox.Show("Please correct the errors first", "Save command", MessageBoxButton.OK, MessageBoxImage.Hand);
+                return false;
             }
         }
 

@@ -12,7 +12,7 @@ namespace JalreVo.PosDataSync.Client.Views.SyncParam
         void SetDataContextSyncData(ICommand command);
         void SetDataContextRunServer(ICommand command);
         void ShowStatistics(string stats);
-        void SaveSettings();
+        bool SaveSettings();
         void StartSyncAnimation();
         void EndSyncAnimation();
         void ClearStatistics();

@@ -221,7 +221,7 @@ namespace JalreVo.PosDataSync.Client.Views.SyncParam
         /// Fields are assigned one by one, so a parse failure after the directory is set skips Save
         /// and nothing is persisted; the user is asked to correct the input.
         /// </summary>
-        public void SaveSettings()
+        public bool SaveSettings()
         {
             try
             {
@@ -234,10 +234,12 @@ namespace JalreVo.PosDataSync.Client.Views.SyncParam
                 PosSettings.Default.SyncDirectionTransactionData = cmbBoxSyncDirectionTransactionData.SelectedIndex;
                 PosSettings.Default.SyncDirectionConfigurationData = cmbBoxSyncDirectionConfigurationData.SelectedIndex;
                 PosSettings.Default.Save();
+                return true;
             }
             catch
             {
                 Microsoft.Windows.Controls.MessageBox.Show("Please correct the errors first", "Save command", MessageBoxButton.OK, MessageBoxImage.Hand);
+                return false;
             }
         }
 

@@ -78,7 +78,8 @@ namespace JalreVo.PosDataSync.Client.Views.SyncParam
             {
                 View.ClearStatistics();
 
-                View.SaveSettings();
+                if (!View.SaveSettings())
+                    return;
 
                 // Only the host part "localhost" of the configured service URI is replaced with
                 // the address the user typed. An empty address leaves an empty host.
@@ -224,7 +225,8 @@ namespace JalreVo.PosDataSync.Client.Views.SyncParam
            
             if (_AuthenticationService.Authenticate())
             {
-                View.SaveSettings();
+                if (!View.SaveSettings())
+                    return;
 
 
                 Process poapServiceHostProcess = new Process 

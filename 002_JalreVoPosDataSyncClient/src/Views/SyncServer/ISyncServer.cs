@@ -10,7 +10,7 @@ namespace JalreVo.PosDataSync.Client.Views.SyncServer
     public interface ISyncServer
     {
         void SetDataContextRunServer(ICommand command);
-        void SaveSettings();
+        bool SaveSettings();
         void StartSyncAnimation();
         void EndSyncAnimation();
         string ServerURI { get; }

@@ -54,7 +54,8 @@ namespace JalreVo.PosDataSync.Client.Views.SyncServer
             {
                 // Settings are saved before the host starts, so the new process reads the values
                 // currently on screen.
-                View.SaveSettings();
+                if (!View.SaveSettings())
+                    return;
                 try
                 {
                     Process proc = new Process();

@@ -121,7 +121,7 @@ namespace JalreVo.PosDataSync.Client.Views.SyncServer
         /// saved, even though the directory was already assigned in memory, and the user is asked to
         /// correct the input.
         /// </summary>
-        public void SaveSettings()
+        public bool SaveSettings()
         {
             try
             {
@@ -129,10 +129,12 @@ namespace JalreVo.PosDataSync.Client.Views.SyncServer
                 PosSettings.Default.BatchSpoolingSize = UInt32.Parse(txtBoxDataSyncBatchSpoolingSize.Text);
 
                 PosSettings.Default.Save();
+                return true;
             }
             catch
             {
                 Microsoft.Windows.Controls.MessageBox.Show("Please correct the errors first", "Save command", MessageBoxButton.OK, MessageBoxImage.Hand);
+                return false;
             }
         }
 
